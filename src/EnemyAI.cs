@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class EnemyAI : MonoBehaviour
+{
+	public static float ActiveRange;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class TutorialHandling : MonoBehaviour
+{
+	public static TutorialHandling Instance;
+}
