@@ -8,6 +8,7 @@ public static class Program
 	{
 		PlayerPrefs.SetInt("LevelSelected", int.Parse(args[0]));
 		TempGameManager manager = LoadScene();
+		Time.Advance(3f);
 		GameObject level = Fields(manager, "Level_", 16).FirstOrDefault(obj => obj.activeSelf);
 		GameObject env = Fields(manager, "Env", 4).FirstOrDefault(obj => obj.activeSelf);
 		Transform clone = env == null ? null : EnvironmentClone(env);
@@ -18,6 +19,8 @@ public static class Program
 		Console.WriteLine("EnemyAI.ActiveRange: " + EnemyAI.ActiveRange);
 		Console.WriteLine("Application.targetFrameRate: " + Application.targetFrameRate);
 		Console.WriteLine("AudioListener.volume: " + AudioListener.volume);
+		MeshCollider[] colliders = clone == null ? new MeshCollider[0] : clone.gameObject.GetComponentsInChildren<MeshCollider>();
+		Console.WriteLine("Static mesh colliders of the environment clone after 3 s: " + colliders.Count(collider => collider.gameObject.isStatic) + " of " + colliders.Length);
 	}
 
 	public static TempGameManager LoadScene()

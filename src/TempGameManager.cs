@@ -14,6 +14,14 @@ public class TempGameManager : MonoBehaviour {
 	public static bool CutsceneOver;
 	public bool WheelDust;
 
+	void TurnToStatic()
+	{
+		TurnToStatic(Env1);
+		TurnToStatic(Env2);
+		TurnToStatic(Env3);
+		TurnToStatic(Env4);
+	}
+
 	void  TurnToStatic(GameObject obj)
 	{
 		

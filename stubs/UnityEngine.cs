@@ -152,9 +152,27 @@ namespace UnityEngine
 
 	public class MonoBehaviour : Component
 	{
-		internal static readonly List<(MonoBehaviour script, string methodName, float time)> invoked = new List<(MonoBehaviour, string, float)>();
+		internal static readonly List<(MonoBehaviour script, string methodName, float due)> invoked = new List<(MonoBehaviour, string, float)>();
 
-		public void Invoke(string methodName, float time) => invoked.Add((this, methodName, time));
+		public void Invoke(string methodName, float time) => invoked.Add((this, methodName, Time.time + time));
+	}
+
+	public static class Time
+	{
+		internal static float time;
+
+		public static void Advance(float seconds)
+		{
+			time += seconds;
+			foreach (var call in MonoBehaviour.invoked.Where(call => call.due <= time).OrderBy(call => call.due).ToArray())
+			{
+				MonoBehaviour.invoked.Remove(call);
+				if (!call.script.CallByName(call.methodName))
+				{
+					Console.WriteLine("Trying to Invoke method: " + call.script.GetType().Name + "." + call.methodName + " couldn't be called.");
+				}
+			}
+		}
 	}
 
 	public class Material : Object

@@ -85,4 +85,16 @@ public class TempGameManagerTests
 			Console.SetOut(console);
 		}
 	}
+
+	[Fact]
+	public void EnvironmentMeshCollidersTurnStaticThreeSecondsAfterLoad()
+	{
+		TempGameManager manager = Load(12);
+		MeshCollider[] colliders = Program.EnvironmentClone(manager.Env3).gameObject.GetComponentsInChildren<MeshCollider>();
+
+		Time.Advance(2.5f);
+		Assert.Equal(new[] { false, false }, colliders.Select(collider => collider.gameObject.isStatic));
+		Time.Advance(0.5f);
+		Assert.Equal(new[] { true, true }, colliders.Select(collider => collider.gameObject.isStatic));
+	}
 }
