@@ -29,7 +29,6 @@ namespace UnityEngine
 
 	public struct Quaternion
 	{
-		public float x, y, z, w;
 	}
 
 	public class Object
