@@ -74,7 +74,6 @@ public class TempGameManagerTests
 			Assert.Contains("AdmobAd: LoadInterstitialAd", output.ToString());
 
 			output.GetStringBuilder().Clear();
-			PlayerPrefs.SetInt("LevelSelected", 1);
 			PlayerPrefs.SetInt("RemoveAds", 1);
 			Program.LoadScene();
 			Assert.Contains("AdmobAd: DisableAd", output.ToString());
