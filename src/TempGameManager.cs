@@ -290,7 +290,7 @@ public class TempGameManager : MonoBehaviour {
 
 			ActivateLevel();
 			Control.transform.parent = null;
-			Control.transform.localPosition = Player_Positions_AcordToLevel[3];
+			Control.transform.localPosition = Player_Positions_AcordToLevel[15];
 
 			RenderSettings.skybox = Skybox_According_To_Level[2];
 

@@ -38,6 +38,9 @@ public class TempGameManagerTests
 		Assert.Equal(80f, EnemyAI.ActiveRange);
 		Assert.Equal(30, Application.targetFrameRate);
 		Assert.Equal(1f, AudioListener.volume);
+
+		manager = Load(16);
+		Assert.Equal(manager.Player_Positions_AcordToLevel[15], manager.Control.transform.position);
 	}
 
 	[Fact]
