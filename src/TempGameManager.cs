@@ -301,7 +301,7 @@ public class TempGameManager : MonoBehaviour {
 
 	void Env1Instantiation()
 	{
-		GameObject g = Instantiate (InstantiateEnv1, new Vector3 (0, 0, 0), transform.rotation);
+		GameObject g = Instantiate (InstantiateEnv1, Vector3.zero, transform.rotation);
 		g.transform.parent = Env1.transform;
 		g.transform.localPosition = Vector3.zero;
 		g.transform.localEulerAngles = Vector3.zero;
@@ -309,7 +309,7 @@ public class TempGameManager : MonoBehaviour {
 	}
 	void Env2Instantiation()
 	{
-		GameObject h = Instantiate (InstantiateEnv2, new Vector3 (0, 0, 0), transform.rotation);
+		GameObject h = Instantiate (InstantiateEnv2, Vector3.zero, transform.rotation);
 		h.transform.parent = Env2Parent.transform;
 		h.transform.localPosition = Vector3.zero;
 		h.transform.localEulerAngles = Vector3.zero;
@@ -317,7 +317,7 @@ public class TempGameManager : MonoBehaviour {
 	}
 	void Env3Instantiation()
 	{
-		GameObject i = Instantiate (InstantiateEnv3, new Vector3 (0, 0, 0), transform.rotation);
+		GameObject i = Instantiate (InstantiateEnv3, Vector3.zero, transform.rotation);
 		i.transform.parent = Env3Parent.transform;
 		i.transform.localPosition = Vector3.zero;
 		i.transform.localEulerAngles = Vector3.zero;
@@ -325,7 +325,7 @@ public class TempGameManager : MonoBehaviour {
 	}
 	void Env4Instantiation()
 	{
-		GameObject j = Instantiate (InstantiateEnv4, new Vector3 (0, 0, 0), transform.rotation);
+		GameObject j = Instantiate (InstantiateEnv4, Vector3.zero, transform.rotation);
 		j.transform.parent = Env4Parent.transform;
 		j.transform.localPosition = Vector3.zero;
 		j.transform.localEulerAngles = Vector3.zero;
