@@ -305,7 +305,7 @@ public class TempGameManager : MonoBehaviour {
 		g.transform.parent = Env1.transform;
 		g.transform.localPosition = Vector3.zero;
 		g.transform.localEulerAngles = Vector3.zero;
-		g.transform.localScale = new Vector3 (1, 1, 1);
+		g.transform.localScale = Vector3.one;
 	}
 	void Env2Instantiation()
 	{
@@ -313,7 +313,7 @@ public class TempGameManager : MonoBehaviour {
 		h.transform.parent = Env2Parent.transform;
 		h.transform.localPosition = Vector3.zero;
 		h.transform.localEulerAngles = Vector3.zero;
-		h.transform.localScale = new Vector3 (1, 1, 1);
+		h.transform.localScale = Vector3.one;
 	}
 	void Env3Instantiation()
 	{
@@ -321,7 +321,7 @@ public class TempGameManager : MonoBehaviour {
 		i.transform.parent = Env3Parent.transform;
 		i.transform.localPosition = Vector3.zero;
 		i.transform.localEulerAngles = Vector3.zero;
-		i.transform.localScale = new Vector3 (1, 1, 1);
+		i.transform.localScale = Vector3.one;
 	}
 	void Env4Instantiation()
 	{
@@ -329,7 +329,7 @@ public class TempGameManager : MonoBehaviour {
 		j.transform.parent = Env4Parent.transform;
 		j.transform.localPosition = Vector3.zero;
 		j.transform.localEulerAngles = Vector3.zero;
-		j.transform.localScale = new Vector3 (1, 1, 1);
+		j.transform.localScale = Vector3.one;
 	}
 
 	void ActivateLevel()

@@ -20,6 +20,8 @@ namespace UnityEngine
 
 		public static Vector3 zero => new Vector3(0, 0, 0);
 
+		public static Vector3 one => new Vector3(1, 1, 1);
+
 		public static Vector3 operator +(Vector3 a, Vector3 b) => new Vector3(a.x + b.x, a.y + b.y, a.z + b.z);
 
 		public static Vector3 operator -(Vector3 a, Vector3 b) => new Vector3(a.x - b.x, a.y - b.y, a.z - b.z);
@@ -124,7 +126,7 @@ namespace UnityEngine
 	{
 		internal readonly List<Transform> children = new List<Transform>();
 		Transform parentTransform;
-		public Vector3 localPosition, localEulerAngles, localScale = new Vector3(1, 1, 1);
+		public Vector3 localPosition, localEulerAngles, localScale = Vector3.one;
 		public Quaternion rotation;
 
 		public Transform parent
