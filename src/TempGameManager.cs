@@ -301,35 +301,35 @@ public class TempGameManager : MonoBehaviour {
 
 	void Env1Instantiation()
 	{
-		GameObject g = Instantiate (InstantiateEnv1, Vector3.zero, transform.rotation);
-		g.transform.parent = Env1.transform;
-		g.transform.localPosition = Vector3.zero;
-		g.transform.localEulerAngles = Vector3.zero;
-		g.transform.localScale = Vector3.one;
+		GameObject env = Instantiate (InstantiateEnv1, Vector3.zero, transform.rotation);
+		env.transform.parent = Env1.transform;
+		env.transform.localPosition = Vector3.zero;
+		env.transform.localEulerAngles = Vector3.zero;
+		env.transform.localScale = Vector3.one;
 	}
 	void Env2Instantiation()
 	{
-		GameObject h = Instantiate (InstantiateEnv2, Vector3.zero, transform.rotation);
-		h.transform.parent = Env2Parent.transform;
-		h.transform.localPosition = Vector3.zero;
-		h.transform.localEulerAngles = Vector3.zero;
-		h.transform.localScale = Vector3.one;
+		GameObject env = Instantiate (InstantiateEnv2, Vector3.zero, transform.rotation);
+		env.transform.parent = Env2Parent.transform;
+		env.transform.localPosition = Vector3.zero;
+		env.transform.localEulerAngles = Vector3.zero;
+		env.transform.localScale = Vector3.one;
 	}
 	void Env3Instantiation()
 	{
-		GameObject i = Instantiate (InstantiateEnv3, Vector3.zero, transform.rotation);
-		i.transform.parent = Env3Parent.transform;
-		i.transform.localPosition = Vector3.zero;
-		i.transform.localEulerAngles = Vector3.zero;
-		i.transform.localScale = Vector3.one;
+		GameObject env = Instantiate (InstantiateEnv3, Vector3.zero, transform.rotation);
+		env.transform.parent = Env3Parent.transform;
+		env.transform.localPosition = Vector3.zero;
+		env.transform.localEulerAngles = Vector3.zero;
+		env.transform.localScale = Vector3.one;
 	}
 	void Env4Instantiation()
 	{
-		GameObject j = Instantiate (InstantiateEnv4, Vector3.zero, transform.rotation);
-		j.transform.parent = Env4Parent.transform;
-		j.transform.localPosition = Vector3.zero;
-		j.transform.localEulerAngles = Vector3.zero;
-		j.transform.localScale = Vector3.one;
+		GameObject env = Instantiate (InstantiateEnv4, Vector3.zero, transform.rotation);
+		env.transform.parent = Env4Parent.transform;
+		env.transform.localPosition = Vector3.zero;
+		env.transform.localEulerAngles = Vector3.zero;
+		env.transform.localScale = Vector3.one;
 	}
 
 	void ActivateLevel()
